@@ -1,0 +1,30 @@
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using VKTranslit;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RusFon.Tests
+{
+    /// <summary>
+    /// Tables made in the tests, saved as TableMaker saves them and loaded as RusFon loads them.
+    /// </summary>
+    static class TableFiles
+    {
+        public static string Save(SourceTable2 table)
+        {
+            string fileName = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".rft");
+            using (Stream s = File.Create(fileName))
+                new BinaryFormatter().Serialize(s, table);
+            return fileName;
+        }
+
+        public static Transliterator Load(string fileName)
+        {
+            Transliterator transliterator = new Transliterator("{0} is missing");
+            transliterator.LoadTable(fileName);
+            return transliterator;
+        }
+    }
+}
