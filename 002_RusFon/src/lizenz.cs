@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using BRARETIAGlobal;
+using LorbeNor;
 
 namespace RusFon {
     public class Misc {

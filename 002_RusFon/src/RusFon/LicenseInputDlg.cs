@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace RusFon
+{
+    public partial class LicenseInputDlg : Form
+    {
+        public LicenseInputDlg()
+        {
+            InitializeComponent();
+        }
+    }
+}
