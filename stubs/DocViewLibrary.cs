@@ -57,8 +57,20 @@ namespace DocViewLibrary
             hasFile = true;
             foreach (ViewForm view in viewList)
             {
-                view.DocumentOpened();
+                view.UpdateView();
                 view.UpdateCaption();
+            }
+        }
+
+        /// <summary>
+        /// Has every other view of the document show a change that one view made.
+        /// </summary>
+        public void UpdateAllViews(ViewForm sender)
+        {
+            foreach (ViewForm view in viewList)
+            {
+                if (view != sender)
+                    view.UpdateView();
             }
         }
 
@@ -104,9 +116,9 @@ namespace DocViewLibrary
         }
 
         /// <summary>
-        /// Called after the document was read from a file: show the new content.
+        /// Called after the document was read from a file or changed in another view: show its content.
         /// </summary>
-        public virtual void DocumentOpened()
+        public virtual void UpdateView()
         {
         }
 

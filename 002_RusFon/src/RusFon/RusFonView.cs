@@ -25,7 +25,7 @@ namespace RusFon
         {
             InitializeComponent();
             if (document.HasFile)
-                DocumentOpened();
+                UpdateView();
         }
 
         public override void UpdateCaption()
@@ -33,7 +33,7 @@ namespace RusFon
             this.Text = Path.GetFileName(document.fileName) + Resources.RusFonViewTitleSuffix;
         }
 
-        public override void DocumentOpened()
+        public override void UpdateView()
         {
             Content content = ((RusFonDoc)document).content;
             sourceRichTextBox.Rtf = content.sourceRtf;
