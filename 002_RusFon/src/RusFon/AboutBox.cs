@@ -10,7 +10,7 @@ namespace RusFon
         {
             InitializeComponent();
             this.labelProductName.Text = Application.ProductName;
-            this.labelVersion.Text = String.Format("Version {0}", Application.ProductVersion);
+            this.labelVersion.Text = String.Format("Version {0}", typeof(AboutBox).Assembly.GetName().Version);
             if (Misc.IstLizensiert())
                 this.labelLicense.Text = String.Format(Resources.softwareLizenziertVon, Settings.Default.monitor);
             else
