@@ -1,6 +1,10 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using DocViewLibrary;
 using RusFon.Properties;
 using Xunit;
@@ -28,7 +32,8 @@ namespace RusFon.Tests
         [Fact]
         public void SavedDocumentOpensAgainWithBothPanes()
         {
-            RusFonView view = program.ActiveView;
+            MenuItem("fileNewToolStripMenuItem").PerformClick();
+            RusFonView view = (RusFonView)program.mainForm.MdiChildren[program.mainForm.MdiChildren.Length - 1];
             view.sourceRichTextBox.Text = "Moskva";
             view.targetRichTextBox.Text = "Moskau";
             string fileName = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".rfn");
@@ -56,6 +61,62 @@ namespace RusFon.Tests
             RusFonProgram.WaitFor(() => view.targetRichTextBox.TextLength > 0);
 
             Assert.Equal("Shhuka, yozh!", view.targetRichTextBox.Text);
+        }
+
+        [Fact]
+        public void PrintsBothColumnsUntilTheLongerEnds()
+        {
+            RusFonView view = program.ActiveView;
+            view.sourceRichTextBox.Text = string.Join("\n", Enumerable.Range(0, 150).Select(i => "Строка " + i));
+            view.targetRichTextBox.Text = "Stroka";
+            BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(MainForm).GetMethod("printDocument1_BeginPrint", flags).Invoke(program.mainForm, new object[] { null, null });
+
+            int pages = 0;
+            PrintPageEventArgs e;
+            do
+            {
+                e = new PrintPageEventArgs(Graphics.FromImage(new Bitmap(850, 1100)),
+                    new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
+                typeof(MainForm).GetMethod("printDocument1_PrintPage", flags).Invoke(program.mainForm, new object[] { null, e });
+                pages++;
+            } while (e.HasMorePages && pages < 100);
+
+            Assert.InRange(pages, 2, 99);
+        }
+
+        private ToolStripMenuItem MenuItem(string name)
+        {
+            return (ToolStripMenuItem)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(program.mainForm);
+        }
+
+        [Fact]
+        public void CutIsEnabledOnlyWithASelection()
+        {
+            RusFonView view = program.ActiveView;
+            view.sourceRichTextBoxActive = true;
+            view.sourceRichTextBox.Text = "Привет";
+
+            view.sourceRichTextBox.Select(0, 3);
+            Application.RaiseIdle(EventArgs.Empty);
+            Assert.True(MenuItem("editCutToolStripMenuItem").Enabled);
+
+            view.sourceRichTextBox.Select(0, 0);
+            Application.RaiseIdle(EventArgs.Empty);
+            Assert.False(MenuItem("editCutToolStripMenuItem").Enabled);
+        }
+
+        [Fact]
+        public void NewWindowShowsTheSameDocument()
+        {
+            RusFonView view = program.ActiveView;
+            int windows = program.mainForm.MdiChildren.Length;
+
+            MenuItem("windowNewWindowToolStripMenuItem").PerformClick();
+
+            Assert.Equal(windows + 1, program.mainForm.MdiChildren.Length);
+            Assert.Same(view.document, ((ViewForm)program.mainForm.MdiChildren[windows]).document);
         }
     }
 }
