@@ -32,8 +32,7 @@ namespace RusFon.Tests
 
             // The active table: the shipped GOST table.
             TableList tableList = new TableList();
-            tableList.tables = new ArrayList { Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
-                "..", "..", "bin", "GOST 7.79-2000 System B.rft") };
+            tableList.tables = new ArrayList { TableFiles.Shipped("GOST 7.79-2000 System B.rft") };
             tableList.activeTable = 0;
             tableList.SaveSettings();
 

@@ -1,6 +1,4 @@
-using System;
 using System.ComponentModel;
-using System.IO;
 using VKTranslit;
 using Xunit;
 
@@ -17,9 +15,7 @@ namespace RusFon.Tests
         [InlineData("DIN 1460.rft", "Sʺešʹ že eščë ėtich mjagkich francuzskich bulok, da vypej čaju")]
         public void ShippedTableTransliteratesByItsStandard(string table, string expected)
         {
-            string fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "bin", table);
-
-            Transliterator transliterator = TableFiles.Load(fileName);
+            Transliterator transliterator = TableFiles.Load(TableFiles.Shipped(table));
 
             Assert.Equal(expected, transliterator.SourceToTarget(Phrase, new BackgroundWorker()).ToString());
         }

@@ -20,6 +20,14 @@ namespace RusFon.Tests
             return fileName;
         }
 
+        /// <summary>
+        /// A table shipped beside the programs in bin/.
+        /// </summary>
+        public static string Shipped(string table)
+        {
+            return Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "..", "..", "bin", table);
+        }
+
         public static Transliterator Load(string fileName)
         {
             Transliterator transliterator = new Transliterator("{0} is missing");

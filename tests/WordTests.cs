@@ -1,6 +1,4 @@
-using System;
 using System.ComponentModel;
-using System.IO;
 using VKTranslit;
 using Xunit;
 
@@ -10,8 +8,7 @@ namespace RusFon.Tests
     {
         static Transliterator LoadGost()
         {
-            return TableFiles.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
-                "..", "..", "bin", "GOST 7.79-2000 System B.rft"));
+            return TableFiles.Load(TableFiles.Shipped("GOST 7.79-2000 System B.rft"));
         }
 
         [Fact]
