@@ -35,29 +35,32 @@ namespace TableMaker
                 if (!File.Exists(persistData.fileName))
                     continue;
 
-                TableMakerDoc doc = FindDocument(persistData.fileName);
-                if (doc == null)
+                ViewForm openView = FindView(persistData.fileName);
+                if (openView == null)
                 {
-                    doc = new TableMakerDoc(this, persistData);
+                    TableMakerDoc doc = new TableMakerDoc(this, persistData);
                     DocViewMainForm.documentCount++;
                     doc.OpenDocument(persistData.fileName);
                 }
                 else
                 {
-                    ShowView(doc, persistData);
+                    ShowView((TableMakerDoc)openView.document, persistData);
                 }
                 opened = true;
             }
             return opened;
         }
 
-        private TableMakerDoc FindDocument(string fileName)
+        /// <summary>
+        /// A view of the document open under that file name, or null.
+        /// </summary>
+        private ViewForm FindView(string fileName)
         {
             foreach (Form docForm in this.MdiChildren)
             {
                 ViewForm view = (ViewForm)docForm;
                 if (view.document.fileName == fileName)
-                    return (TableMakerDoc)view.document;
+                    return view;
             }
             return null;
         }
@@ -78,13 +81,11 @@ namespace TableMaker
 
         protected override void FileOpenByName(string fileName)
         {
-            foreach (Form docForm in this.MdiChildren)
+            ViewForm openView = FindView(fileName);
+            if (openView != null)
             {
-                if (((ViewForm)docForm).document.fileName == fileName)
-                {
-                    docForm.BringToFront();
-                    return;
-                }
+                openView.BringToFront();
+                return;
             }
 
             TableMakerDoc doc;
@@ -210,10 +211,11 @@ namespace TableMaker
                 if (!view.document.HasFile)
                     continue;
 
+                Rectangle bounds = view.WindowState == FormWindowState.Normal ? view.Bounds : view.RestoreBounds;
                 PersistFormData persistData = new PersistFormData();
                 persistData.viewType = view.viewType;
-                persistData.location = view.WindowState == FormWindowState.Normal ? view.Location : view.RestoreBounds.Location;
-                persistData.size = view.WindowState == FormWindowState.Normal ? view.Size : view.RestoreBounds.Size;
+                persistData.location = bounds.Location;
+                persistData.size = bounds.Size;
                 persistData.windowState = view.WindowState;
                 persistData.fileName = view.document.fileName;
                 persistViews.Add(persistData);
