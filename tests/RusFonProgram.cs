@@ -15,6 +15,11 @@ namespace RusFon.Tests
     {
         public MainForm mainForm;
 
+        /// <summary>
+        /// The source pane's text of every file named on the command line.
+        /// </summary>
+        public const string commandLineText = "Arbat";
+
         public RusFonProgram()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
@@ -23,11 +28,17 @@ namespace RusFon.Tests
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
             Directory.SetCurrentDirectory(folder);
+            Content content = new Content();
+            using (RichTextBox richTextBox = new RichTextBox())
+            {
+                richTextBox.Text = commandLineText;
+                content.sourceRtf = richTextBox.Rtf;
+            }
             string[] args = Environment.GetCommandLineArgs();
             for (int i = 1; i < args.Length; i++)
             {
                 using (Stream s = File.Create(args[i]))
-                    new BinaryFormatter().Serialize(s, new Content());
+                    new BinaryFormatter().Serialize(s, content);
             }
 
             // The active table: the shipped GOST table.

@@ -4,6 +4,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DocViewLibrary;
 using RusFon.Properties;
@@ -108,15 +109,23 @@ namespace RusFon.Tests
         }
 
         [Fact]
-        public void NewWindowShowsTheSameDocument()
+        public void NewWindowShowsTheDocumentOpenedFromTheCommandLine()
         {
-            RusFonView view = program.ActiveView;
+            RusFonView view = (RusFonView)program.mainForm.MdiChildren[0];
+            view.Activate();
             int windows = program.mainForm.MdiChildren.Length;
+            Exception error = null;
+            ThreadExceptionEventHandler record = (sender, e) => error = e.Exception;
 
+            Application.ThreadException += record;
             MenuItem("windowNewWindowToolStripMenuItem").PerformClick();
+            Application.DoEvents();
+            Application.ThreadException -= record;
 
-            Assert.Equal(windows + 1, program.mainForm.MdiChildren.Length);
-            Assert.Same(view.document, ((ViewForm)program.mainForm.MdiChildren[windows]).document);
+            Assert.Null(error);
+            RusFonView newView = (RusFonView)program.mainForm.MdiChildren[windows];
+            Assert.Same(view.document, newView.document);
+            Assert.Equal(RusFonProgram.commandLineText, newView.sourceRichTextBox.Text.TrimEnd('\n'));
         }
     }
 }

@@ -91,6 +91,7 @@ namespace RusFon
             this.Controls.Add(this.splitContainer);
             this.Name = "RusFonView";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.RusFonView_FormClosing);
+            this.Load += new System.EventHandler(this.RusFonView_Load);
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel2.ResumeLayout(false);
             this.splitContainer.ResumeLayout(false);

@@ -24,6 +24,10 @@ namespace RusFon
         public RusFonView(RusFonDoc document, MainForm mainForm) : base(document, mainForm)
         {
             InitializeComponent();
+        }
+
+        private void RusFonView_Load(object sender, EventArgs e)
+        {
             if (document.HasFile)
                 UpdateView();
         }
