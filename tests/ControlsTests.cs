@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Reflection;
 using System.Windows.Forms;
 using FormatStripCtrls;
 using VIKControls;
@@ -50,6 +51,66 @@ namespace RusFon.Tests
             Application.RaiseIdle(EventArgs.Empty);
 
             Assert.Equal(1, asked);
+        }
+
+        [Fact]
+        public void FormatButtonFollowsOnlyTheBoxItIsGiven()
+        {
+            RichTextBox first = SelectedText();
+            RichTextBox second = new RichTextBox();
+            second.CreateControl();
+            second.Text = "Мир";
+            second.SelectAll();
+            second.SelectionFont = new Font(FontFamily.GenericSansSerif, 12);
+            FormatStripButtonItalic italic = new FormatStripButtonItalic();
+
+            italic.RichTextBoxCtrl = first;
+            italic.RichTextBoxCtrl = second;
+            // Only an update asked by the first box would uncheck it.
+            italic.Checked = true;
+            first.Select(0, 1);
+
+            Assert.True(italic.Checked);
+        }
+
+        [Fact]
+        public void FontSizeTypedWithEnterKeepsTheStyle()
+        {
+            RichTextBox rtb = SelectedText();
+            ComboBoxFontSize size = new ComboBoxFontSize();
+            size.Populate();
+            size.RichTextBoxCtrl = rtb;
+
+            size.Text = "14";
+            typeof(ToolStripControlHost).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(size, new object[] { new KeyEventArgs(Keys.Return) });
+            Assert.Equal(14, rtb.SelectionFont.Size);
+            Assert.True(rtb.SelectionFont.Italic);
+        }
+
+        [Fact]
+        public void EachFontNameBoxListsTheFonts()
+        {
+            ComboBoxFontName first = new ComboBoxFontName();
+            ComboBoxFontName second = new ComboBoxFontName();
+            first.Populate();
+            second.Populate();
+
+            Assert.Equal(FontFamily.Families.Length, first.Items.Count);
+            Assert.Equal(FontFamily.Families.Length, second.Items.Count);
+        }
+
+        [Fact]
+        public void DisposedComboBoxNoLongerAnswersIdle()
+        {
+            ComboBoxFontSize size = new ComboBoxFontSize();
+            size.RichTextBoxCtrl = SelectedText();
+
+            size.Dispose();
+            size.Enabled = false;
+            Application.RaiseIdle(EventArgs.Empty);
+
+            Assert.False(size.Enabled);
         }
 
         [Fact]

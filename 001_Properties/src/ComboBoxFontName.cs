@@ -78,7 +78,7 @@ namespace FormatStripCtrls
             System.Drawing.FontFamily[] families = System.Drawing.FontFamily.Families;
             foreach (System.Drawing.FontFamily family in families)
             {
-                comboBoxFontName.Items.Add(family.Name);
+                Items.Add(family.Name);
             }
             this.EndUpdate();
         }

@@ -47,9 +47,25 @@ namespace FormatStripCtrls
                     // The font name needs to be retrieved from the last saved font
                     // not the default (for example, if the user changes the font 
                     // name and then the font size).
-                    Font newfnt = new Font(fnt.FontFamily, newFontSize);
-                    
-					richTextBoxCtrl.SelectionFont = newfnt;
+                    if (fnt == null)
+                    {
+                        // The selection spans several fonts: each character keeps its own
+                        // font and style and takes the new size.
+                        int start = richTextBoxCtrl.SelectionStart;
+                        int length = richTextBoxCtrl.SelectionLength;
+                        for (int i = start; i < start + length; i++)
+                        {
+                            richTextBoxCtrl.Select(i, 1);
+                            Font charFont = richTextBoxCtrl.SelectionFont;
+                            richTextBoxCtrl.SelectionFont = new Font(charFont.FontFamily, newFontSize, charFont.Style);
+                        }
+                        richTextBoxCtrl.Select(start, length);
+                    }
+                    else
+                    {
+                        Font newfnt = new Font(fnt.FontFamily, newFontSize, fnt.Style);
+                        richTextBoxCtrl.SelectionFont = newfnt;
+                    }
                     
 				}
 				catch
@@ -106,7 +122,7 @@ namespace FormatStripCtrls
 
             requestFromRichTextBox = true;
 
-            this.SelectedIndex = this.FindString(richTextBoxCtrl.SelectionFont.Size.ToString());
+            this.SelectedIndex = this.FindStringExact(richTextBoxCtrl.SelectionFont.Size.ToString());
             if (SelectedIndex == -1)
             {
                 this.Text = richTextBoxCtrl.SelectionFont.Size.ToString();

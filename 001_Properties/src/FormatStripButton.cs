@@ -38,6 +38,12 @@ namespace FormatStripCtrls
             this.Enabled = !(richTextBoxCtrl == null);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            Application.Idle -= new EventHandler(Application_Idle);
+            base.Dispose(disposing);
+        }
+
 		protected void FormatStripButton_Click(object sender, EventArgs e)
 		{
 			if (richTextBoxCtrl == null)
@@ -80,16 +86,16 @@ namespace FormatStripCtrls
                 {
                     return;
                 }
+                if (richTextBoxCtrl != null &&
+                    richTextBoxCtrl_SelectionChanged_EventHandler != null)
+                {
+                    richTextBoxCtrl.SelectionChanged -= richTextBoxCtrl_SelectionChanged_EventHandler;
+                    this.richTextBoxCtrl_SelectionChanged_EventHandler = null;
+                    richTextBoxCtrl.KeyDown -= richTextBoxCtrl_KeyDown_EventHandler;
+                    this.richTextBoxCtrl_KeyDown_EventHandler = null;
+                }
                 if (value == null)
                 {
-                    if (richTextBoxCtrl != null &&
-                        richTextBoxCtrl_SelectionChanged_EventHandler != null)
-                    {
-                        richTextBoxCtrl.SelectionChanged -= richTextBoxCtrl_SelectionChanged_EventHandler;
-                        this.richTextBoxCtrl_SelectionChanged_EventHandler = null;
-                        richTextBoxCtrl.KeyDown -= richTextBoxCtrl_KeyDown_EventHandler;
-                        this.richTextBoxCtrl_KeyDown_EventHandler = null;
-                    }
                     richTextBoxCtrl = value;
                     return;
                 }

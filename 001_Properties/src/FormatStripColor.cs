@@ -79,6 +79,7 @@ namespace FormatStripCtrls
 
         protected override void Dispose(bool disposing)
         {
+            Application.Idle -= new EventHandler(Application_Idle);
             if (disposing && (components != null))
             {
                 components.Dispose();

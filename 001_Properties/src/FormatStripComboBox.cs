@@ -58,6 +58,12 @@ namespace FormatStripCtrls
             this.Enabled = !(richTextBoxCtrl== null);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            Application.Idle -= new EventHandler(Application_Idle);
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Populates the combo box.
         /// </summary>
@@ -114,13 +120,13 @@ namespace FormatStripCtrls
                 {
                     return;
                 }
+                if (richTextBoxCtrl != null && richTextBoxCtrl_SelectionChanged_EventHandler != null)
+                {
+                    richTextBoxCtrl.SelectionChanged -= richTextBoxCtrl_SelectionChanged_EventHandler;
+                    this.richTextBoxCtrl_SelectionChanged_EventHandler = null;
+                }
                 if (value == null)
                 {
-                    if (richTextBoxCtrl != null && richTextBoxCtrl_SelectionChanged_EventHandler != null)
-                    {
-                        richTextBoxCtrl.SelectionChanged -= richTextBoxCtrl_SelectionChanged_EventHandler;
-                        this.richTextBoxCtrl_SelectionChanged_EventHandler = null;
-                    }
                     richTextBoxCtrl = value;
                     return;
                 }

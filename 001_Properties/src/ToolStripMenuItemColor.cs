@@ -41,9 +41,10 @@ namespace FormatStripCtrls
             }
 
             // Draw the colour square on the item
-            Brush brush = new SolidBrush(this.squareColor);
-
-            pe.Graphics.FillRectangle(brush, 4, 2, pe.ClipRectangle.Height-4, pe.ClipRectangle.Height-4);
+            using (Brush brush = new SolidBrush(this.squareColor))
+            {
+                pe.Graphics.FillRectangle(brush, 4, 2, pe.ClipRectangle.Height-4, pe.ClipRectangle.Height-4);
+            }
 
         }
 
