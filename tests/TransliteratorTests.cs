@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Windows.Forms;
 using VKTranslit;
 using Xunit;
 
@@ -39,6 +40,35 @@ namespace RusFon.Tests
 
             Assert.Equal("щаш h", t.TargetToSource("shhash h", new BackgroundWorker()).ToString());
             Assert.Equal("ЩА Ша", t.TargetToSource("SHHA Sha", new BackgroundWorker()).ToString());
+        }
+
+        [Fact]
+        public void TableOpenForReadingElsewhereStillLoads()
+        {
+            // A failed load shows its error in a message box: close it as a user would.
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.Modal)
+                    {
+                        form.Close();
+                        break;
+                    }
+                }
+            };
+            string fileName = TableFiles.Shipped("GOST 7.79-2000 System B.rft");
+            Transliterator t;
+            using (new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                timer.Start();
+                t = TableFiles.Load(fileName);
+                timer.Stop();
+            }
+
+            Assert.Equal("Shhuka", t.SourceToTarget("Щука", new BackgroundWorker()).ToString());
         }
 
         [Fact]

@@ -12,7 +12,7 @@ using VKTranslit.Properties;
 
 namespace VKTranslit
 {
-	internal class AddinSerializationBinder : SerializationBinder
+	public class AddinSerializationBinder : SerializationBinder
 	{
 		private static readonly Type[] tableTypes = new Type[]
 		{
@@ -174,14 +174,13 @@ namespace VKTranslit
 
 			try
 			{
-				Stream stream
-					= File.Open(this.fileName,FileMode.Open);
 				BinaryFormatter formatter
 					= new BinaryFormatter();
 				formatter.Binder=new AddinSerializationBinder();
-				sourceTable = (SourceTable2)formatter.Deserialize(stream);
+				using (Stream stream
+					= File.OpenRead(this.fileName))
+					sourceTable = (SourceTable2)formatter.Deserialize(stream);
 
-				stream.Close();
 				PrepareWorkTables();
 			}
 			catch(Exception ex)
@@ -351,7 +350,9 @@ namespace VKTranslit
 				}
 			}
 
-			return new StringBuilder(rtb.Rtf);
+			StringBuilder result = new StringBuilder(rtb.Rtf);
+			rtb.Dispose();
+			return result;
 		}
 
 		/// <summary>
