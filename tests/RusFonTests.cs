@@ -1,9 +1,11 @@
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Forms;
 using DocViewLibrary;
@@ -49,6 +51,8 @@ namespace RusFon.Tests
             // Mono's RichTextBox ends its RTF with a paragraph mark.
             Assert.Equal("Moskva", opened.sourceRichTextBox.Text.TrimEnd('\n'));
             Assert.Equal("Moskau", opened.targetRichTextBox.Text.TrimEnd('\n'));
+            // A file that holds anything but a document is refused before it is read.
+            Assert.Throws<SerializationException>(() => opened.document.OpenDocument(TableFiles.Save(new ArrayList { "text" })));
         }
 
         [Fact]

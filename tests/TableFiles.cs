@@ -12,7 +12,7 @@ namespace RusFon.Tests
     /// </summary>
     static class TableFiles
     {
-        public static string Save(SourceTable2 table)
+        public static string Save(object table)
         {
             string fileName = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".rft");
             using (Stream s = File.Create(fileName))

@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using DocViewLibrary;
@@ -85,6 +87,9 @@ namespace RusFon.Tests
 
             Assert.Equal("Shhashh", transliterator.SourceToTarget("Щащ", new BackgroundWorker()).ToString());
             Assert.Equal("ща", transliterator.TargetToSource("shha", new BackgroundWorker()).ToString());
+            // A file that holds anything but a table is refused before it is read.
+            Assert.Throws<SerializationException>(() =>
+                ((ViewForm)mainForm.MdiChildren[0]).document.OpenDocument(TableFiles.Save(new ArrayList { "text" })));
         }
 
         [Fact]

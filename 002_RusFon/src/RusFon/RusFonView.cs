@@ -125,6 +125,10 @@ namespace RusFon
                 return;
             }
 
+            // The window was closed while the transliteration ran: its panes are gone.
+            if (this.IsDisposed)
+                return;
+
             TransResult transResult = (TransResult)e.Result;
             RichTextBox resultRichTextBox = transResult.directionSourceTarget ? targetRichTextBox : sourceRichTextBox;
             if (transWithFormat)

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using DocViewLibrary;
 using RusFon.Properties;
@@ -26,6 +27,7 @@ namespace RusFon
 
 		protected override void OpenOverFormatter(BinaryFormatter bF, Stream s)
 		{
+			bF.Binder = new ContentSerializationBinder();
 			content = (Content)bF.Deserialize(s);
 		}
 
@@ -49,6 +51,19 @@ namespace RusFon
 			}
 			return false;
 
+		}
+	}
+
+	/// <summary>
+	/// Lets a document file give back nothing but the document's Content.
+	/// </summary>
+	internal class ContentSerializationBinder : SerializationBinder
+	{
+		public override Type BindToType(string assemblyName, string typeName)
+		{
+			if (typeName != typeof(Content).FullName)
+				throw new SerializationException(String.Format("The file is not a RusFon document: it holds {0}.", typeName));
+			return typeof(Content);
 		}
 	}
 }

@@ -23,6 +23,7 @@ namespace RusFon
 		private void UpdateFileName()
 		{
 			this.tableFileName				= MainForm.mainForm.transliterator.fileName;
+			this.tableFileInfo				= null;
 			if (File.Exists(this.tableFileName))
 			{
 				this.tableFileInfo			= new FileInfo(tableFileName);

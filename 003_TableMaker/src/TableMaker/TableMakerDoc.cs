@@ -68,6 +68,7 @@ namespace TableMaker
 
         protected override void OpenOverFormatter(BinaryFormatter b, Stream s)
         {
+            b.Binder = new AddinSerializationBinder();
             this.table = (VKTranslit.SourceTable2)b.Deserialize(s);
         }
 
