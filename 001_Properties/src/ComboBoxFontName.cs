@@ -15,8 +15,6 @@ namespace FormatStripCtrls
 
         private System.ComponentModel.IContainer components;
 
-        private static ComboBoxFontName comboBoxFontName;
-
         protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))
@@ -32,8 +30,6 @@ namespace FormatStripCtrls
 		}
 		public ComboBoxFontName()
 		{
-            comboBoxFontName = this;
-
 			InitializeComponent();
             this.Sorted = true;
             this.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
