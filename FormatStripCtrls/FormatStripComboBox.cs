@@ -40,9 +40,9 @@ namespace FormatStripCtrls
             this.DropDownHeight = 300;
 
             this.DropDownClosed += new EventHandler(
-                ComboBoxFontName_DropDownClosed);
+                FormatStripComboBox_DropDownClosed);
             this.SelectedIndexChanged += new EventHandler(
-                ComboBoxFontName_SelectedIndexChanged);
+                FormatStripComboBox_SelectedIndexChanged);
 
             Application.Idle += new EventHandler(Application_Idle);
         }
@@ -71,7 +71,7 @@ namespace FormatStripCtrls
         { 
         }
 
-        void ComboBoxFontName_DropDownClosed(object sender, EventArgs e)
+        void FormatStripComboBox_DropDownClosed(object sender, EventArgs e)
         {
             if (richTextBoxCtrl != null)
             {
@@ -85,7 +85,7 @@ namespace FormatStripCtrls
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void ComboBoxFontName_SelectedIndexChanged(object sender, EventArgs e)
+        private void FormatStripComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (requestFromRichTextBox)
 			{

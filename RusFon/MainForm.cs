@@ -738,23 +738,23 @@ namespace RusFon
 
         private void TransliterationTables()
         {
-            TableListDialog tABLEListDialog1 = new TableListDialog();
+            TableListDialog tableListDialog = new TableListDialog();
 
             foreach (string t in tableList.tables)
             {
-                tABLEListDialog1.tables.Add(t);
+                tableListDialog.tables.Add(t);
             }
 
-            tABLEListDialog1.activeTable = tableList.activeTable;
+            tableListDialog.activeTable = tableList.activeTable;
 
-            if (tABLEListDialog1.ShowDialog() == DialogResult.OK)
+            if (tableListDialog.ShowDialog() == DialogResult.OK)
             {
                 tableList.tables.Clear();
-                foreach (string t in tABLEListDialog1.tables)
+                foreach (string t in tableListDialog.tables)
                 {
                     tableList.tables.Add(t);
                 }
-                tableList.activeTable = tABLEListDialog1.activeTableComboBox.SelectedIndex;
+                tableList.activeTable = tableListDialog.activeTableComboBox.SelectedIndex;
 
                 tableList.SaveSettings();
 

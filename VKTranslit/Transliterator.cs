@@ -403,22 +403,22 @@ namespace VKTranslit
 		/// <param name="args">Объект-аргумент, содержит ссылку на объект wordObject</param>
 		private void TransWord(WorkTable workTable, WordTransArgs args)
 		{
-			object a = args.applicationObject.GetType().InvokeMember(
+			object activeDocument = args.applicationObject.GetType().InvokeMember(
 				"ActiveDocument",
 				BindingFlags.GetProperty,null, args.applicationObject,null);
 
-			object doc = args.applicationObject.GetType().InvokeMember("Selection",
+			object selection = args.applicationObject.GetType().InvokeMember("Selection",
 				BindingFlags.GetProperty, null, args.applicationObject, null);
 			
-			object bd = a.GetType().InvokeMember("Characters",
-				BindingFlags.GetProperty,null, a, null);
+			object characters = activeDocument.GetType().InvokeMember("Characters",
+				BindingFlags.GetProperty,null, activeDocument, null);
 
-			object m_start = doc.GetType().InvokeMember("Start",
-				BindingFlags.GetProperty,null, doc, null);
-			object m_end = doc.GetType().InvokeMember("End",
-				BindingFlags.GetProperty,null, doc, null);
-			object m_count = bd.GetType().InvokeMember("Count",
-				BindingFlags.GetProperty,null, bd, null);
+			object m_start = selection.GetType().InvokeMember("Start",
+				BindingFlags.GetProperty,null, selection, null);
+			object m_end = selection.GetType().InvokeMember("End",
+				BindingFlags.GetProperty,null, selection, null);
+			object m_count = characters.GetType().InvokeMember("Count",
+				BindingFlags.GetProperty,null, characters, null);
 
 			int start;
 			int count;
@@ -445,27 +445,27 @@ namespace VKTranslit
 				softStep=false;
 				
 				par[0] = start;
-				doc.GetType().InvokeMember("Start",
-					BindingFlags.SetProperty, null, doc, par);
+				selection.GetType().InvokeMember("Start",
+					BindingFlags.SetProperty, null, selection, par);
 
 				for(;keyLength>0;keyLength--) // цикл, перебирающий все символы с конца выбора
 				{
 					par[0]=start+keyLength;
-					doc.GetType().InvokeMember("End",
-						BindingFlags.SetProperty, null, doc, par);
+					selection.GetType().InvokeMember("End",
+						BindingFlags.SetProperty, null, selection, par);
 
-					doc = args.applicationObject.GetType().InvokeMember("Selection",
+					selection = args.applicationObject.GetType().InvokeMember("Selection",
 						BindingFlags.GetProperty,null, args.applicationObject, null);
 	
-					string key=(string)doc.GetType().InvokeMember("Text",
-						BindingFlags.GetProperty,null, doc, null);
+					string key=(string)selection.GetType().InvokeMember("Text",
+						BindingFlags.GetProperty,null, selection, null);
 
 					if(workTable.Contains(key))
 					{
 						string val=workTable[key];
 						par[0] = val;
-						doc.GetType().InvokeMember("Text",
-							BindingFlags.SetProperty,null, doc, par);
+						selection.GetType().InvokeMember("Text",
+							BindingFlags.SetProperty,null, selection, par);
 						start+=val.Length;
 						count=count-key.Length+val.Length;
 						softStep=true;
