@@ -29,7 +29,7 @@ namespace FormatStripCtrls
             this.ImageTransparentColor = Color.Magenta;
             this.ImageScaling = ToolStripItemImageScaling.None;
             this.DisplayStyle = ToolStripItemDisplayStyle.Image;
-            this.ToolTipText = Properties.Resources.formatStropButtonColorTipText; ;
+            this.ToolTipText = Properties.Resources.formatStropButtonColorTipText;
 
 			string allColors = Properties.Resources.colorNames;
 			string[] colorText = allColors.Split(',');

@@ -340,10 +340,7 @@ namespace RusFon
                     int xLeft;
                     int xRight;
 
-                    System.Drawing.Rectangle r;
-                    r = e.MarginBounds;
-
-                    xLeft = r.Left + (e.MarginBounds.Right - e.MarginBounds.Left - GetSpaceBetweenColumns()) / 2;
+                    xLeft = e.MarginBounds.Left + (e.MarginBounds.Right - e.MarginBounds.Left - GetSpaceBetweenColumns()) / 2;
                     xRight = xLeft + GetSpaceBetweenColumns();
 
                     System.Drawing.Printing.PrintPageEventArgs printPageEventArgsLeft =
@@ -390,8 +387,6 @@ namespace RusFon
 
                 case PrintMode.Source:
 
-                    sourceRichTextBox = ((RusFonView)this.ActiveMdiChild).sourceRichTextBox;
-
                     checkPrintSource = sourceRichTextBox.Print(checkPrintSource,
                         sourceRichTextBox.TextLength, e);
 
@@ -407,8 +402,6 @@ namespace RusFon
                     break;
 
                 case PrintMode.Target:
-
-                    targetRichTextBox = ((RusFonView)this.ActiveMdiChild).targetRichTextBox;
 
                     checkPrintTarget = targetRichTextBox.Print(checkPrintTarget,
                         targetRichTextBox.TextLength, e);
@@ -951,7 +944,7 @@ namespace RusFon
             }
             
             RusFonView newRusFonView = new RusFonView((RusFonDoc)tmpRusFonView.document, this);
-            ((RusFonDoc)newRusFonView.document).AddToViewList((ViewForm) newRusFonView);
+            newRusFonView.document.AddToViewList(newRusFonView);
             newRusFonView.Show();
         }
 

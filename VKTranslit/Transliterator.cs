@@ -42,8 +42,7 @@ namespace VKTranslit
 		/// <returns>Тип, полученный из системного разбора</returns>
 		public override Type BindToType(string assemblyName, string typeName)
 		{
-			Type tempType = null;
-			tempType = Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+			Type tempType = Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
 			if (tempType == null || !IsTableType(tempType))
 				throw new SerializationException(
 					string.Format("Недопустимый тип в файле таблицы: {0}, {1}", typeName, assemblyName));
