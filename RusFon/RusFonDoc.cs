@@ -20,9 +20,9 @@ namespace RusFon
 			fileExtension = "rfn";
 
 			this.fileName = CreateFileName();
-			RusFonView	TfView = new RusFonView(this, mainWindow);
-			this.AddToViewList(TfView);
-			TfView.Show();
+			RusFonView	rfView = new RusFonView(this, mainWindow);
+			this.AddToViewList(rfView);
+			rfView.Show();
 		}
 
 		protected override void OpenOverFormatter(BinaryFormatter bF, Stream s)
